@@ -51,7 +51,7 @@ namespace Oracle.ManagedDataAccess.Client {
 
         public override string Database {
             get {
-                return this._schema;
+                throw new global::System.NotSupportedException();
             }
         }
 
@@ -214,6 +214,7 @@ namespace Oracle.ManagedDataAccess.Client {
         }
 
         public override void Prepare() {
+            throw new global::System.NotSupportedException();
         }
 
         protected override global::System.Data.Common.DbParameter CreateDbParameter() {
